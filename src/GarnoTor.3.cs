@@ -1,0 +1,260 @@
+namespace GarnoTor {
+    using System.Collections;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+    using System;
+
+    /// <summary>
+    /// This is a ComImport class. Every extern member is implemented by the COM object at run time,
+    /// so this class has no managed bodies to change.
+    /// </summary>
+    [Guid("7D65E07B-10D8-4C9A-B48E-D0F3A315BA23")]
+    [ClassInterface(ClassInterfaceType.None)]
+    [ComSourceInterfaces("GarnoTor._IMenuPopupEvents\0\0")]
+    [ComImport]
+    public class MenuPopupClass : MenuPopup, IMenuPopup, _IMenuPopupEvents_Event, IMenuItem, IEnumerable {
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(2)]
+        public virtual extern void Delete();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [SpecialName]
+        [DispId(103)]
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        public virtual extern object get_ItemByID([In] int ID);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(104)]
+        public virtual extern void Clear();
+        /// <summary>
+        /// The result is returned as IDispatch, so the caller must cast it to the concrete item
+        /// type that matches Type. Before is -1 by default, and BeforeIsPosition decides how Before
+        /// is interpreted.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(105)]
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        public virtual extern object Add([In] MenuItemType Type, [In, MarshalAs(UnmanagedType.BStr)] string Text = "", [In] int Before = -1, [In] bool BeforeIsPosition = false);
+        /// <summary>
+        /// DispId -4 is the standard COM new-enum member. The custom marshaler wraps the returned
+        /// IEnumVARIANT as an IEnumerator, which lets foreach work on this class.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(-4)]
+        [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+        public virtual extern IEnumerator GetEnumerator();
+        /// <summary>
+        /// HInstance is an int handle of 32 bits. Use LoadFromResource64 when the module handle
+        /// needs the full 64-bit range.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(106)]
+        public virtual extern void LoadFromResource([In, ComAliasName("stdole.OLE_HANDLE")] int HInstance, [In, MarshalAs(UnmanagedType.BStr)] string ResourceID);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(107)]
+        public virtual extern void LoadFromResource64([In] long HInstance, [In, MarshalAs(UnmanagedType.BStr)] string ResourceID);
+        /// <summary>
+        /// These explicit IMenuItem members let the popup be handled as an ordinary menu item. The
+        /// public Delete and IMenuItem.Delete both map to the same COM object.
+        /// </summary>
+        extern MenuItemType IMenuItem.Type { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern void IMenuItem.Delete();
+        extern int IMenuItem.ID { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        extern int IMenuItem.Index { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+    }
+    [Guid("2FBF30AF-8B52-4BCA-A432-6C66AA26B848")]
+    [ClassInterface(ClassInterfaceType.None)]
+    [ComImport]
+    public class MenuSeparatorClass : MenuSeparator, IMenuSeparator, IMenuItem {
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(2)]
+        public virtual extern void Delete();
+        extern MenuItemType IMenuItem.Type { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern void IMenuItem.Delete();
+        extern int IMenuItem.ID { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        extern int IMenuItem.Index { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+    }
+    [Guid("F276614B-89C8-42B8-8F82-C9674D69B707")]
+    [ClassInterface(ClassInterfaceType.None)]
+    [ComImport]
+    public class MenuSystemClass : MenuSystem, IMenuSystem {
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern MenuPopup CreatePopup([In, MarshalAs(UnmanagedType.BStr)] string MenuText);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(2)]
+        public virtual extern void DeletePopup();
+    }
+    public enum ToolbarButtonSize {
+        misavanToolbarButtonSmall = 0,
+        misavanToolbarButtonLarge = 1,
+    }
+    [Guid("D9C244D6-1AB3-4196-A678-AFAE92B2F946")]
+    [ClassInterface(ClassInterfaceType.None)]
+    [ComImport]
+    public class ToolbarClass : Toolbar, IToolbar, IEnumerable {
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(-4)]
+        [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+        public virtual extern IEnumerator GetEnumerator();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [SpecialName]
+        [DispId(5)]
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        public virtual extern object get_ItemByID([In] int ID);
+    }
+    /// <summary>
+    /// Event wiring comes from _IToolbarCommandButtonEvents, which is named in ComSourceInterfaces.
+    /// </summary>
+    [ClassInterface(ClassInterfaceType.None)]
+    [ComSourceInterfaces("GarnoTor._IToolbarCommandButtonEvents\0\0")]
+    [Guid("4A2D4407-2376-4D37-96CD-868DB11EDFBF")]
+    [ComImport]
+    public class ToolbarCommandButtonClass : ToolbarCommandButton, IToolbarCommandButton, _IToolbarCommandButtonEvents_Event, IToolbarItem {
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(2)]
+        public virtual extern void Delete();
+        extern ToolbarItemType IToolbarItem.Type { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern void IToolbarItem.Delete();
+        extern int IToolbarItem.ID { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        extern int IToolbarItem.Index { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+    }
+    public enum ToolbarDockingAlignment {
+        tdpLeft = 4096,
+        tdpTop = 8192,
+        tdpRight = 16384,
+        tdpBottom = 32768,
+        /// <summary>
+        /// Combined flags are sums of the single sides: 40960 = 8192 (top) + 32768 (bottom), and
+        /// 20480 = 4096 (left) + 16384 (right).
+        /// </summary>
+        tdpHorizontal = 40960,
+        tdpVertical = 20480,
+        /// <summary>
+        /// 61440 is the sum of all four single-side values, so every side is allowed.
+        /// </summary>
+        tdpAny = 61440,
+    }
+    /// <summary>
+    /// These values are consecutive (59419 to 59423) and are not bit flags, so they must not be
+    /// combined.
+    /// </summary>
+    public enum ToolbarDockingLocation {
+        tdlTop = 59419,
+        tdlLeft = 59420,
+        tdlRight = 59421,
+        tdlBottom = 59422,
+        tdlFloating = 59423,
+    }
+    /// <summary>
+    /// Each member has the same value as the matching ToolbarDockingAlignment member, so a cast
+    /// between the two enums keeps the same sides.
+    /// </summary>
+    public enum ToolbarDockingPermission {
+        tdpLeft = 4096,
+        tdpTop = 8192,
+        tdpRight = 16384,
+        tdpBottom = 32768,
+        /// <summary>
+        /// Sides can be OR-ed together: tdpTop | tdpBottom gives 40960, equal to tdpHorizontal.
+        /// </summary>
+        tdpHorizontal = 40960,
+        tdpVertical = 20480,
+        tdpAny = 61440,
+    }
+    /// <summary>
+    /// These values identify which concrete class an IToolbarItem is: command, separator, or
+    /// menu-linked command.
+    /// </summary>
+    public enum ToolbarItemType {
+        titCommand = 0,
+        titSeparator = 1,
+        titMenuLinkedCommand = 2,
+    }
+    [ClassInterface(ClassInterfaceType.None)]
+    [Guid("8420C571-D7FE-4627-B36F-FA09C17E981B")]
+    [ComImport]
+    public class ToolbarMenuLinkedCommandButtonClass : ToolbarMenuLinkedCommandButton, IToolbarMenuLinkedCommandButton, IToolbarItem {
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(2)]
+        public virtual extern void Delete();
+        extern ToolbarItemType IToolbarItem.Type { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern void IToolbarItem.Delete();
+        extern int IToolbarItem.ID { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        extern int IToolbarItem.Index { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+    }
+    [ClassInterface(ClassInterfaceType.None)]
+    [Guid("00F7A812-E28F-4E0D-BA96-44CB8D3EBB67")]
+    [ComImport]
+    public class ToolbarSeparatorClass : ToolbarSeparator, IToolbarSeparator, IToolbarItem {
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(2)]
+        public virtual extern void Delete();
+        extern ToolbarItemType IToolbarItem.Type { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern void IToolbarItem.Delete();
+        extern int IToolbarItem.ID { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        extern int IToolbarItem.Index { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+    }
+    [ClassInterface(ClassInterfaceType.None)]
+    [Guid("95D1EDC7-FAA1-43E2-9457-4A2FFEB0A385")]
+    [ComImport]
+    public class ToolbarSetupClass : ToolbarSetup, IToolbarSetup, IEnumerable {
+        /// <summary>
+        /// The same rule applies to Add here: cast the IDispatch result to the item type that
+        /// matches Type. LinkedCommand is optional and null by default.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(3)]
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        public virtual extern object Add([In] ToolbarItemType Type, [In] int ImageIndex = 0, [In] int Before = -1, [In] bool BeforeIsPosition = false, [In, MarshalAs(UnmanagedType.Interface)] MenuCommand LinkedCommand = null);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(4)]
+        public virtual extern void Clear();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(-4)]
+        [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+        public virtual extern IEnumerator GetEnumerator();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [SpecialName]
+        [DispId(7)]
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        public virtual extern object get_ItemByID([In] int ID);
+        /// <summary>
+        /// DockingPermissions is typed as int rather than as the enum, so OR-ed flag combinations
+        /// can be passed. Its default 61440 equals tdpAny.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(8)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern Toolbar InstallToolbar([In, Optional, DefaultParameterValue(ToolbarDockingLocation.tdlTop)] ToolbarDockingLocation DockingLocation, [In, Optional, DefaultParameterValue(61440)] int DockingPermissions, [In, Optional, MarshalAs(UnmanagedType.IDispatch), IDispatchConstant] object ToolbarToFollow);
+    }
+    public enum WindowSize {
+        misavanWindowMaximized = 0,
+        misavanWindowNormal = 1,
+        misavanWindowMinimized = 2,
+    }
+    /// <summary>
+    /// This delegate is hidden from COM and serves only as the managed handler type for the event.
+    /// </summary>
+    [ComVisible(false)]
+    public delegate void _IApplicationEvents_ClosedModelEventHandler();
+    /// <summary>
+    /// As with QueryExit, the handler must set Cancel on every path.
+    /// </summary>
+    [ComVisible(false)]
+    public delegate void _IApplicationEvents_ClosingModelEventHandler(out bool Cancel);
+    [ComVisible(false)]
+    public delegate void _IApplicationEvents_CreatedNewModelEventHandler();
+    [ComVisible(false)]
+    public delegate void _IApplicationEvents_CreatingNewModelEventHandler(out bool Cancel);
+    /// <summary>
+    /// Cancel is an out parameter, so every handler must assign it before returning, or the handler
+    /// will not compile.
+    /// </summary>
+    [ComVisible(false)]
+    public delegate void _IApplicationEvents_QueryExitEventHandler(out bool Cancel);
+}

@@ -1,0 +1,15 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+namespace GarnoTor
+{
+	/// <summary>
+	/// Button tied to a MenuCommand, as passed through IToolbarSetup.Add's LinkedCommand.
+	/// </summary>
+	[ComImport, TypeLibType((short)0x1040), Guid("499C620E-F33E-4E77-AD5B-3E1EADE88D90")]
+	public interface IToolbarMenuLinkedCommandButton : IToolbarItem
+	{
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(2)]
+        new void Delete();
+	}
+}

@@ -1,0 +1,205 @@
+using System;
+using System.Runtime.InteropServices;
+
+#pragma warning disable 1591
+
+namespace GarnoTor {
+
+
+    internal sealed partial class _IMenuCommandEvents_EventProvider :
+        _IMenuCommandEvents_Event,
+        System.IDisposable 
+    {
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        public event _IMenuCommandEvents_OnCommandEventHandler OnCommand
+        {
+            add
+            {
+                // Locking on this serializes add and remove against Init and the shared helper
+                // list.
+                System.Threading.Monitor.Enter(this);
+                try
+                {
+                    // One connection point is shared by OnCommand and OnUpdateCommandUI and is
+                    // created lazily on the first subscription to either.
+                    if (m_ConnectionPoint == null)
+                    {
+                        this.Init();
+                    }
+                    // Every subscription gets its own sink and its own Advise call, and the cookie
+                    // stored on the sink is what Unadvise needs later.
+                    _IMenuCommandEvents_SinkHelper sinkHelper = new _IMenuCommandEvents_SinkHelper();
+                    int cookie = 0;
+                    m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                    sinkHelper.m_dwCookie = cookie;
+                    sinkHelper.m_OnCommandDelegate = value;
+                    m_aEventSinkHelpers.Add(sinkHelper);
+                }
+                finally
+                {
+                    System.Threading.Monitor.Exit(this);
+                }
+            }
+            remove
+            {
+                System.Threading.Monitor.Enter(this);
+                try
+                {
+                    // A remove before any add, or after the last handler was removed, finds a null
+                    // list and does nothing.
+                    if (m_aEventSinkHelpers != null)
+                    {
+                        int helperCount = m_aEventSinkHelpers.Count;
+                        for (int i = 0; i < helperCount; i++)
+                        {
+                            _IMenuCommandEvents_SinkHelper sinkHelper = (_IMenuCommandEvents_SinkHelper)m_aEventSinkHelpers[i];
+                            // Each helper carries a delegate for only one event, so helpers of the
+                            // other event are skipped here. Only the first equal delegate is
+                            // removed, so a handler added twice needs two removes.
+                            if ((sinkHelper.m_OnCommandDelegate != null) && sinkHelper.m_OnCommandDelegate.Equals(value))
+                            {
+                                m_aEventSinkHelpers.RemoveAt(i);
+                                m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                                // helperCount was read before RemoveAt, so 1 means the list is now
+                                // empty. The connection point is then released and both fields
+                                // nulled, so the next add of either event calls Init again.
+                                if (helperCount == 1)
+                                {
+                                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                                    m_ConnectionPoint = null;
+                                    m_aEventSinkHelpers = null;
+                                }
+                                break;
+                            }
+                        }
+                    }
+                }
+                finally
+                {
+                    System.Threading.Monitor.Exit(this);
+                }
+            }
+        }
+        public event _IMenuCommandEvents_OnUpdateCommandUIEventHandler OnUpdateCommandUI
+        {
+            add
+            {
+                System.Threading.Monitor.Enter(this);
+                try
+                {
+                    if (m_ConnectionPoint == null)
+                    {
+                        this.Init();
+                    }
+                    _IMenuCommandEvents_SinkHelper sinkHelper = new _IMenuCommandEvents_SinkHelper();
+                    int cookie = 0;
+                    m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                    sinkHelper.m_dwCookie = cookie;
+                    sinkHelper.m_OnUpdateCommandUIDelegate = value;
+                    m_aEventSinkHelpers.Add(sinkHelper);
+                }
+                finally
+                {
+                    System.Threading.Monitor.Exit(this);
+                }
+            }
+            remove
+            {
+                System.Threading.Monitor.Enter(this);
+                try
+                {
+                    if (m_aEventSinkHelpers != null)
+                    {
+                        int helperCount = m_aEventSinkHelpers.Count;
+                        for (int i = 0; i < helperCount; i++)
+                        {
+                            _IMenuCommandEvents_SinkHelper sinkHelper = (_IMenuCommandEvents_SinkHelper)m_aEventSinkHelpers[i];
+                            if ((sinkHelper.m_OnUpdateCommandUIDelegate != null) && sinkHelper.m_OnUpdateCommandUIDelegate.Equals(value))
+                            {
+                                m_aEventSinkHelpers.RemoveAt(i);
+                                m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                                if (helperCount == 1)
+                                {
+                                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                                    m_ConnectionPoint = null;
+                                    m_aEventSinkHelpers = null;
+                                }
+                                break;
+                            }
+                        }
+                    }
+                }
+                finally
+                {
+                    System.Threading.Monitor.Exit(this);
+                }
+            }
+        }
+        private void Init()
+        {
+            System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+            // This is the interface identifier of the source event interface asked of the
+            // container.
+            System.Guid g = new System.Guid(new byte[] { 0x2D, 0x1F, 0xB3, 0x6B, 0xDF, 0x19, 0xBB, 0x43, 0x91, 0x01, 0xD2, 0xE9, 0x35, 0x61, 0x91, 0x14 });
+            m_ConnectionPointContainer.FindConnectionPoint(ref g, out m_ConnectionPoint);
+            this.m_ConnectionPoint = m_ConnectionPoint;
+            m_aEventSinkHelpers = new System.Collections.ArrayList();
+        }
+        /// <summary>
+        /// pContainer must implement IConnectionPointContainer, or this cast throws
+        /// InvalidCastException.
+        /// </summary>
+        public _IMenuCommandEvents_EventProvider(object pContainer)
+        {
+            m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)pContainer;
+        }
+        /// <summary>
+        /// Runs the finalizer's cleanup now, then stops the GC from running it a second time.
+        /// </summary>
+        public void Dispose()
+        {
+            Finalize();
+            System.GC.SuppressFinalize(this);
+        }
+    }
+    
+    /// <summary>
+    /// These values cross to the host as integers, so each member must keep its number.
+    /// </summary>
+    public enum APIUnits
+    {
+        misavanAPIUnitTwips = 0,
+        misavanAPIUnitPoints = 1,
+        misavanAPIUnitInches = 2,
+        misavanAPIUnitMillimeters = 3,
+        misavanAPIUnitCentimeters = 4,
+        misavanAPIUnitPixels = 5
+    }
+    
+    [ComImport()]
+    [Guid("AF657F54-436A-458E-A949-9F55083FD830")]
+    [ClassInterface(ClassInterfaceType.None)]
+    public class AddInManagerClass : IAddInManager, AddInManager, System.Collections.IEnumerable
+    {
+        /// <summary>
+        /// DispId -4 is the standard enumerator dispatch id. The custom marshaler turns the host's
+        /// IEnumVARIANT into an IEnumerator so foreach works.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [DispId(-4)]
+        [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+        public virtual extern System.Collections.IEnumerator GetEnumerator();
+        /// <summary>
+        /// The identifier is passed as a BSTR, and the add-in comes back as a COM interface.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [DispId(3)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern AddIn GetAddIn([In()] [MarshalAs(UnmanagedType.BStr)] string Identifier);
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [DispId(4)]
+        public virtual extern void Show();
+    }
+}

@@ -1,0 +1,45 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+namespace GarnoTor
+{
+	/// <summary>
+	/// ComSourceInterfaces lists the event interface as a double-null-terminated string, which the
+	/// runtime requires.
+	/// </summary>
+	[ComImport, Guid("CCDDE8AB-B01D-4FB7-9AFA-5A6399C1C208"), ClassInterface((short)0), ComSourceInterfaces("GarnoTor._IMenuCommandEvents\0\0")]
+	public class MenuCommandClass : IMenuCommand, MenuCommand, _IMenuCommandEvents_Event, IMenuItem
+	{ 
+        /// <summary>
+        /// The public Delete is the DispId 2 entry; IMenuItem.Delete is implemented separately
+        /// below.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(2)]
+        public virtual extern void Delete();
+
+        /// <summary>
+        /// Explicit implementations keep IMenuItem members off the class's public surface while
+        /// still routing to COM.
+        /// </summary>
+        extern MenuItemType IMenuItem.Type
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            get;
+        }
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        extern void IMenuItem.Delete();
+
+        extern int IMenuItem.ID
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            get;
+        }
+
+        extern int IMenuItem.Index
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            get;
+        }   
+    }
+}

@@ -32,4 +32,14 @@ namespace GarnoTor
 	[global::System.Runtime.InteropServices.ComVisible(false)]
 	public delegate void _IMenuCommandEvents_OnUpdateCommandUIEventHandler([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)] [global::System.Runtime.InteropServices.In] MenuCommand Command);
 
+	/// <summary>
+	/// Events of a menu command; adding or removing a handler goes to the provider named here.
+	/// </summary>
+	[global::System.Runtime.InteropServices.ComVisible(false), global::System.Runtime.InteropServices.ComEventInterface(typeof(_IMenuCommandEvents), typeof(_IMenuCommandEvents_EventProvider))]
+	public interface _IMenuCommandEvents_Event
+	{
+		event _IMenuCommandEvents_OnCommandEventHandler OnCommand;
+		event _IMenuCommandEvents_OnUpdateCommandUIEventHandler OnUpdateCommandUI;
+	}
+
 }

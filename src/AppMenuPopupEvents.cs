@@ -21,4 +21,13 @@ namespace GarnoTor
 	[global::System.Runtime.InteropServices.ComVisible(false)]
 	public delegate void _IMenuPopupEvents_OnInitPopupEventHandler([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)] [global::System.Runtime.InteropServices.In] MenuPopup Popup);
 
+	/// <summary>
+	/// Events of a popup; adding or removing a handler goes to the provider named here.
+	/// </summary>
+	[global::System.Runtime.InteropServices.ComVisible(false), global::System.Runtime.InteropServices.ComEventInterface(typeof(_IMenuPopupEvents), typeof(_IMenuPopupEvents_EventProvider))]
+	public interface _IMenuPopupEvents_Event
+	{
+		event _IMenuPopupEvents_OnInitPopupEventHandler OnInitPopup;
+	}
+
 }

@@ -34,4 +34,14 @@ namespace GarnoTor
 	[global::System.Runtime.InteropServices.ComVisible(false)]
 	public delegate void _IToolbarCommandButtonEvents_OnUpdateCommandUIEventHandler([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)] [global::System.Runtime.InteropServices.In] ToolbarCommandButton Command);
 
+	/// <summary>
+	/// Events of a toolbar button; adding or removing a handler goes to the provider named here.
+	/// </summary>
+	[global::System.Runtime.InteropServices.ComVisible(false), global::System.Runtime.InteropServices.ComEventInterface(typeof(_IToolbarCommandButtonEvents), typeof(_IToolbarCommandButtonEvents_EventProvider))]
+	public interface _IToolbarCommandButtonEvents_Event
+	{
+		event _IToolbarCommandButtonEvents_OnCommandEventHandler OnCommand;
+		event _IToolbarCommandButtonEvents_OnUpdateCommandUIEventHandler OnUpdateCommandUI;
+	}
+
 }

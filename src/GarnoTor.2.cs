@@ -3,6 +3,12 @@ namespace GarnoTor {
     using System.Runtime.InteropServices;
     
     
+    [ComImport()]
+    [Guid("8C0A2C65-486B-11D5-9551-00010284879A")]
+    [CoClass(typeof(ArchiveLibrarianClass))]
+    public interface ArchiveLibrarian : IArchiveLibrarian {
+    }
+    
     /// <summary>
     /// The ComImport class has no managed body. Each extern member forwards to the COM object with
     /// this CLSID, and the DispIds must match the native type library.
@@ -71,6 +77,18 @@ namespace GarnoTor {
         aoModelDataOnly = 0,
         
         aoModelDataAndResults = aoModelDataOnly + 1,
+    }
+    
+    /// <summary>
+    /// A host file filter, handed to the file operations; nothing here calls a member of it.
+    /// </summary>
+    public interface FileFilter {
+    }
+    
+    [ComImport()]
+    [Guid("5EB95C07-D3FB-11D3-8A2F-00105AA3D05E")]
+    [CoClass(typeof(FileOperationsClass))]
+    public interface FileOperations : IFileOperations {
     }
     
     [ComImport()]
@@ -166,12 +184,30 @@ namespace GarnoTor {
     }
     
     [ComImport()]
+    [Guid("2BBC6DCD-CE77-11D3-8A2E-00105AA3D05E")]
+    [CoClass(typeof(FrameworkPreferencesClass))]
+    public interface FrameworkPreferences : IFrameworkPreferences {
+    }
+    
+    [ComImport()]
     [Guid("2BBC6DCE-CE77-11d3-8A2E-00105AA3D05E")]
     [ClassInterface(ClassInterfaceType.None)]
     public class FrameworkPreferencesClass : IFrameworkPreferences, FrameworkPreferences {
         
         [DispId(1)]
         public virtual extern void ShowDialog();
+    }
+    
+    /// <summary>
+    /// An add-in as GetAddIn returns it; nothing here calls a member of it.
+    /// </summary>
+    public interface AddIn {
+    }
+    
+    /// <summary>
+    /// The host's site handed to IAddInServer.Initialize; nothing here calls a member of it.
+    /// </summary>
+    public interface AddInSite {
     }
     
     [ComImport()]

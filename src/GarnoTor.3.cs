@@ -4,6 +4,11 @@ namespace GarnoTor {
     using System.Runtime.InteropServices;
     using System;
 
+    [Guid("76A5CB83-CC09-4C17-89B2-6D6737A4CFAB")]
+    [CoClass(typeof(MenuPopupClass))]
+    [ComImport]
+    public interface MenuPopup : IMenuPopup, _IMenuPopupEvents_Event {
+    }
     /// <summary>
     /// This is a ComImport class. Every extern member is implemented by the COM object at run time,
     /// so this class has no managed bodies to change.
@@ -51,6 +56,7 @@ namespace GarnoTor {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(107)]
         public virtual extern void LoadFromResource64([In] long HInstance, [In, MarshalAs(UnmanagedType.BStr)] string ResourceID);
+        public virtual extern event _IMenuPopupEvents_OnInitPopupEventHandler OnInitPopup;
         /// <summary>
         /// These explicit IMenuItem members let the popup be handled as an ordinary menu item. The
         /// public Delete and IMenuItem.Delete both map to the same COM object.
@@ -60,6 +66,11 @@ namespace GarnoTor {
         extern void IMenuItem.Delete();
         extern int IMenuItem.ID { [MethodImpl(MethodImplOptions.InternalCall)] get; }
         extern int IMenuItem.Index { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+    }
+    [Guid("EC38747D-69A1-4936-BF7C-CB89886E0BC1")]
+    [CoClass(typeof(MenuSeparatorClass))]
+    [ComImport]
+    public interface MenuSeparator : IMenuSeparator {
     }
     [Guid("2FBF30AF-8B52-4BCA-A432-6C66AA26B848")]
     [ClassInterface(ClassInterfaceType.None)]
@@ -73,6 +84,11 @@ namespace GarnoTor {
         extern void IMenuItem.Delete();
         extern int IMenuItem.ID { [MethodImpl(MethodImplOptions.InternalCall)] get; }
         extern int IMenuItem.Index { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+    }
+    [Guid("766074FE-95B0-489F-8524-02357CB4975D")]
+    [CoClass(typeof(MenuSystemClass))]
+    [ComImport]
+    public interface MenuSystem : IMenuSystem {
     }
     [Guid("F276614B-89C8-42B8-8F82-C9674D69B707")]
     [ClassInterface(ClassInterfaceType.None)]
@@ -90,6 +106,11 @@ namespace GarnoTor {
         misavanToolbarButtonSmall = 0,
         misavanToolbarButtonLarge = 1,
     }
+    [Guid("7C67E336-3DE1-488C-923C-6C4F9C921D84")]
+    [CoClass(typeof(ToolbarClass))]
+    [ComImport]
+    public interface Toolbar : IToolbar {
+    }
     [Guid("D9C244D6-1AB3-4196-A678-AFAE92B2F946")]
     [ClassInterface(ClassInterfaceType.None)]
     [ComImport]
@@ -104,6 +125,11 @@ namespace GarnoTor {
         [return: MarshalAs(UnmanagedType.IDispatch)]
         public virtual extern object get_ItemByID([In] int ID);
     }
+    [Guid("A22E8D92-ABA6-41BF-9658-5B7A32654F72")]
+    [CoClass(typeof(ToolbarCommandButtonClass))]
+    [ComImport]
+    public interface ToolbarCommandButton : IToolbarCommandButton, _IToolbarCommandButtonEvents_Event {
+    }
     /// <summary>
     /// Event wiring comes from _IToolbarCommandButtonEvents, which is named in ComSourceInterfaces.
     /// </summary>
@@ -115,6 +141,8 @@ namespace GarnoTor {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(2)]
         public virtual extern void Delete();
+        public virtual extern event _IToolbarCommandButtonEvents_OnCommandEventHandler OnCommand;
+        public virtual extern event _IToolbarCommandButtonEvents_OnUpdateCommandUIEventHandler OnUpdateCommandUI;
         extern ToolbarItemType IToolbarItem.Type { [MethodImpl(MethodImplOptions.InternalCall)] get; }
         [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IToolbarItem.Delete();
@@ -173,6 +201,11 @@ namespace GarnoTor {
         titSeparator = 1,
         titMenuLinkedCommand = 2,
     }
+    [Guid("499C620E-F33E-4E77-AD5B-3E1EADE88D90")]
+    [CoClass(typeof(ToolbarMenuLinkedCommandButtonClass))]
+    [ComImport]
+    public interface ToolbarMenuLinkedCommandButton : IToolbarMenuLinkedCommandButton {
+    }
     [ClassInterface(ClassInterfaceType.None)]
     [Guid("8420C571-D7FE-4627-B36F-FA09C17E981B")]
     [ComImport]
@@ -186,6 +219,11 @@ namespace GarnoTor {
         extern int IToolbarItem.ID { [MethodImpl(MethodImplOptions.InternalCall)] get; }
         extern int IToolbarItem.Index { [MethodImpl(MethodImplOptions.InternalCall)] get; }
     }
+    [Guid("D11FB905-BE84-4E4E-8F3D-299605EB5AE7")]
+    [CoClass(typeof(ToolbarSeparatorClass))]
+    [ComImport]
+    public interface ToolbarSeparator : IToolbarSeparator {
+    }
     [ClassInterface(ClassInterfaceType.None)]
     [Guid("00F7A812-E28F-4E0D-BA96-44CB8D3EBB67")]
     [ComImport]
@@ -198,6 +236,11 @@ namespace GarnoTor {
         extern void IToolbarItem.Delete();
         extern int IToolbarItem.ID { [MethodImpl(MethodImplOptions.InternalCall)] get; }
         extern int IToolbarItem.Index { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+    }
+    [Guid("DC0FA162-C60F-4AF4-803C-CAFC0C50FE74")]
+    [CoClass(typeof(ToolbarSetupClass))]
+    [ComImport]
+    public interface ToolbarSetup : IToolbarSetup {
     }
     [ClassInterface(ClassInterfaceType.None)]
     [Guid("95D1EDC7-FAA1-43E2-9457-4A2FFEB0A385")]

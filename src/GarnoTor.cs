@@ -142,6 +142,11 @@ namespace GarnoTor {
             }
         }
         
+        event _IMenuPopupEvents_OnInitPopupEventHandler _IMenuPopupEvents_Event.OnInitPopup {
+            add { this.add_OnInitPopup(value); }
+            remove { this.remove_OnInitPopup(value); }
+        }
+        
         public _IMenuPopupEvents_EventProvider(object container) {
             // The cast throws InvalidCastException here if the object passed in does not implement
             // IConnectionPointContainer. No connection is made until the first handler is added.
@@ -317,6 +322,16 @@ namespace GarnoTor {
             finally {
                 System.Threading.Monitor.Exit(this);
             }
+        }
+        
+        event _IToolbarCommandButtonEvents_OnCommandEventHandler _IToolbarCommandButtonEvents_Event.OnCommand {
+            add { this.add_OnCommand(value); }
+            remove { this.remove_OnCommand(value); }
+        }
+        
+        event _IToolbarCommandButtonEvents_OnUpdateCommandUIEventHandler _IToolbarCommandButtonEvents_Event.OnUpdateCommandUI {
+            add { this.add_OnUpdateCommandUI(value); }
+            remove { this.remove_OnUpdateCommandUI(value); }
         }
         
         public _IToolbarCommandButtonEvents_EventProvider(object container) {

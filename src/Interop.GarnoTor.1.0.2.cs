@@ -7,6 +7,16 @@ namespace GarnoTor
     
     
     /// <summary>
+    /// The type callers name: new Application() creates ApplicationClass through CoClass.
+    /// </summary>
+    [ComImport()]
+    [Guid("ADD35CEE-FEAC-44B8-8B6B-96140747C58C")]
+    [CoClass(typeof(ApplicationClass))]
+    public interface Application : IApplication5, _IApplicationEvents_Event
+    {
+    }
+    
+    /// <summary>
     /// Runtime-callable class for the application's COM coclass. Creating it with new asks COM to
     /// start or attach to the server registered under this GUID, so the GUID must match the
     /// server's registration exactly or creation fails. ClassInterfaceType.None means no class
@@ -181,6 +191,27 @@ namespace GarnoTor
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [DispId(47)]
         public virtual extern void EnumerateFrameworks([In] int FrameworkEnumerationFilters, [In, MarshalAs(UnmanagedType.Interface)] IFrameworkEnumerationCallback Callback);
+
+        /// <summary>
+        /// The events of _IApplicationEvents_Event. Adding a handler goes to
+        /// _IApplicationEvents_EventProvider, which advises a sink on the host's connection point.
+        /// </summary>
+        public virtual extern event _IApplicationEvents_DataAvailableEventHandler DataAvailable;
+        public virtual extern event _IApplicationEvents_CreatingNewModelEventHandler CreatingNewModel;
+        public virtual extern event _IApplicationEvents_CreatedNewModelEventHandler CreatedNewModel;
+        public virtual extern event _IApplicationEvents_OpeningModelEventHandler OpeningModel;
+        public virtual extern event _IApplicationEvents_OpenedModelEventHandler OpenedModel;
+        public virtual extern event _IApplicationEvents_QueryExitEventHandler QueryExit;
+        public virtual extern event _IApplicationEvents_MergingModelEventHandler MergingModel;
+        public virtual extern event _IApplicationEvents_MergedModelEventHandler MergedModel;
+        public virtual extern event _IApplicationEvents_SavingModelEventHandler SavingModel;
+        public virtual extern event _IApplicationEvents_SavedModelEventHandler SavedModel;
+        public virtual extern event _IApplicationEvents_ClosingModelEventHandler ClosingModel;
+        public virtual extern event _IApplicationEvents_ClosedModelEventHandler ClosedModel;
+        public virtual extern event _IApplicationEvents_StartupEventHandler Startup;
+        public virtual extern event _IApplicationEvents_ShutdownEventHandler Shutdown;
+        public virtual extern event _IApplicationEvents_ExportingModelEventHandler ExportingModel;
+        public virtual extern event _IApplicationEvents_ExportedModelEventHandler ExportedModel;
 
         /// <summary>
         /// From here on, each interface version is implemented explicitly and member by member.

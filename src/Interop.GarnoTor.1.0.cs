@@ -4,7 +4,7 @@ namespace GarnoTor
     /// Helper class containing Add and Remove event methods for 
     /// the events of _IApplicationEvents.
     /// </summary>
-    internal sealed class _IApplicationEvents_EventProvider : _IApplicationEvents_Event, System.IDisposable
+    internal sealed partial class _IApplicationEvents_EventProvider : _IApplicationEvents_Event, System.IDisposable
     {
         /// <summary>
         /// Connection Point Container object for this instance of the Event Provider.
@@ -1186,6 +1186,106 @@ namespace GarnoTor
             }
         }
     
+        /// <summary>
+        /// The interface's events, as the runtime adds and removes a caller's handlers: each
+        /// accessor goes to the add_ or remove_ method above.
+        /// </summary>
+        event _IApplicationEvents_DataAvailableEventHandler _IApplicationEvents_Event.DataAvailable
+        {
+            add { add_DataAvailable(value); }
+            remove { remove_DataAvailable(value); }
+        }
+
+        event _IApplicationEvents_CreatingNewModelEventHandler _IApplicationEvents_Event.CreatingNewModel
+        {
+            add { add_CreatingNewModel(value); }
+            remove { remove_CreatingNewModel(value); }
+        }
+
+        event _IApplicationEvents_CreatedNewModelEventHandler _IApplicationEvents_Event.CreatedNewModel
+        {
+            add { add_CreatedNewModel(value); }
+            remove { remove_CreatedNewModel(value); }
+        }
+
+        event _IApplicationEvents_OpeningModelEventHandler _IApplicationEvents_Event.OpeningModel
+        {
+            add { add_OpeningModel(value); }
+            remove { remove_OpeningModel(value); }
+        }
+
+        event _IApplicationEvents_OpenedModelEventHandler _IApplicationEvents_Event.OpenedModel
+        {
+            add { add_OpenedModel(value); }
+            remove { remove_OpenedModel(value); }
+        }
+
+        event _IApplicationEvents_QueryExitEventHandler _IApplicationEvents_Event.QueryExit
+        {
+            add { add_QueryExit(value); }
+            remove { remove_QueryExit(value); }
+        }
+
+        event _IApplicationEvents_MergingModelEventHandler _IApplicationEvents_Event.MergingModel
+        {
+            add { add_MergingModel(value); }
+            remove { remove_MergingModel(value); }
+        }
+
+        event _IApplicationEvents_MergedModelEventHandler _IApplicationEvents_Event.MergedModel
+        {
+            add { add_MergedModel(value); }
+            remove { remove_MergedModel(value); }
+        }
+
+        event _IApplicationEvents_SavingModelEventHandler _IApplicationEvents_Event.SavingModel
+        {
+            add { add_SavingModel(value); }
+            remove { remove_SavingModel(value); }
+        }
+
+        event _IApplicationEvents_SavedModelEventHandler _IApplicationEvents_Event.SavedModel
+        {
+            add { add_SavedModel(value); }
+            remove { remove_SavedModel(value); }
+        }
+
+        event _IApplicationEvents_ClosingModelEventHandler _IApplicationEvents_Event.ClosingModel
+        {
+            add { add_ClosingModel(value); }
+            remove { remove_ClosingModel(value); }
+        }
+
+        event _IApplicationEvents_ClosedModelEventHandler _IApplicationEvents_Event.ClosedModel
+        {
+            add { add_ClosedModel(value); }
+            remove { remove_ClosedModel(value); }
+        }
+
+        event _IApplicationEvents_StartupEventHandler _IApplicationEvents_Event.Startup
+        {
+            add { add_Startup(value); }
+            remove { remove_Startup(value); }
+        }
+
+        event _IApplicationEvents_ShutdownEventHandler _IApplicationEvents_Event.Shutdown
+        {
+            add { add_Shutdown(value); }
+            remove { remove_Shutdown(value); }
+        }
+
+        event _IApplicationEvents_ExportingModelEventHandler _IApplicationEvents_Event.ExportingModel
+        {
+            add { add_ExportingModel(value); }
+            remove { remove_ExportingModel(value); }
+        }
+
+        event _IApplicationEvents_ExportedModelEventHandler _IApplicationEvents_Event.ExportedModel
+        {
+            add { add_ExportedModel(value); }
+            remove { remove_ExportedModel(value); }
+        }
+
         /// <summary>
         /// Constructor for the Event Provider which takes an object. 
         /// Pass in an object that is a ConnectionPointContainer.

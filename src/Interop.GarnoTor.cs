@@ -179,6 +179,13 @@ namespace GarnoTor {
     }
     
     [ComImport()]
+    [Guid("960C8D02-A737-43f4-90A2-5289ECABBDAF")]
+    [CoClass(typeof(AddInManagerClass))]
+    public interface AddInManager : IAddInManager
+    {
+    }
+    
+    [ComImport()]
     [Guid("AF657F54-436A-458E-A949-9F55083FD830")]
     [ClassInterface(ClassInterfaceType.None)]
     public class AddInManagerClass : IAddInManager, AddInManager, System.Collections.IEnumerable

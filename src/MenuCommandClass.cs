@@ -3,6 +3,10 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 namespace GarnoTor
 {
+	[ComImport, Guid("734F977C-2C17-4AC7-BE9E-A02B6BD10529"), CoClass(typeof(MenuCommandClass))]
+	public interface MenuCommand : IMenuCommand, _IMenuCommandEvents_Event
+	{
+	}
 	/// <summary>
 	/// ComSourceInterfaces lists the event interface as a double-null-terminated string, which the
 	/// runtime requires.
@@ -16,6 +20,10 @@ namespace GarnoTor
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(2)]
         public virtual extern void Delete();
+
+        public virtual extern event _IMenuCommandEvents_OnCommandEventHandler OnCommand;
+
+        public virtual extern event _IMenuCommandEvents_OnUpdateCommandUIEventHandler OnUpdateCommandUI;
 
         /// <summary>
         /// Explicit implementations keep IMenuItem members off the class's public surface while

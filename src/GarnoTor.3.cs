@@ -18,9 +18,15 @@ namespace GarnoTor {
     [ComSourceInterfaces("GarnoTor._IMenuPopupEvents\0\0")]
     [ComImport]
     public class MenuPopupClass : MenuPopup, IMenuPopup, _IMenuPopupEvents_Event, IMenuItem, IEnumerable {
+        [DispId(1)]
+        public virtual extern MenuItemType Type { [MethodImpl(MethodImplOptions.InternalCall)] get; }
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(2)]
         public virtual extern void Delete();
+        [DispId(3)]
+        public virtual extern int ID { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(4)]
+        public virtual extern int Index { [MethodImpl(MethodImplOptions.InternalCall)] get; }
         [MethodImpl(MethodImplOptions.InternalCall)]
         [SpecialName]
         [DispId(103)]
@@ -76,9 +82,15 @@ namespace GarnoTor {
     [ClassInterface(ClassInterfaceType.None)]
     [ComImport]
     public class MenuSeparatorClass : MenuSeparator, IMenuSeparator, IMenuItem {
+        [DispId(1)]
+        public virtual extern MenuItemType Type { [MethodImpl(MethodImplOptions.InternalCall)] get; }
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(2)]
         public virtual extern void Delete();
+        [DispId(3)]
+        public virtual extern int ID { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(4)]
+        public virtual extern int Index { [MethodImpl(MethodImplOptions.InternalCall)] get; }
         extern MenuItemType IMenuItem.Type { [MethodImpl(MethodImplOptions.InternalCall)] get; }
         [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IMenuItem.Delete();
@@ -138,9 +150,15 @@ namespace GarnoTor {
     [Guid("4A2D4407-2376-4D37-96CD-868DB11EDFBF")]
     [ComImport]
     public class ToolbarCommandButtonClass : ToolbarCommandButton, IToolbarCommandButton, _IToolbarCommandButtonEvents_Event, IToolbarItem {
+        [DispId(1)]
+        public virtual extern ToolbarItemType Type { [MethodImpl(MethodImplOptions.InternalCall)] get; }
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(2)]
         public virtual extern void Delete();
+        [DispId(3)]
+        public virtual extern int ID { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(4)]
+        public virtual extern int Index { [MethodImpl(MethodImplOptions.InternalCall)] get; }
         public virtual extern event _IToolbarCommandButtonEvents_OnCommandEventHandler OnCommand;
         public virtual extern event _IToolbarCommandButtonEvents_OnUpdateCommandUIEventHandler OnUpdateCommandUI;
         extern ToolbarItemType IToolbarItem.Type { [MethodImpl(MethodImplOptions.InternalCall)] get; }
@@ -210,9 +228,15 @@ namespace GarnoTor {
     [Guid("8420C571-D7FE-4627-B36F-FA09C17E981B")]
     [ComImport]
     public class ToolbarMenuLinkedCommandButtonClass : ToolbarMenuLinkedCommandButton, IToolbarMenuLinkedCommandButton, IToolbarItem {
+        [DispId(1)]
+        public virtual extern ToolbarItemType Type { [MethodImpl(MethodImplOptions.InternalCall)] get; }
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(2)]
         public virtual extern void Delete();
+        [DispId(3)]
+        public virtual extern int ID { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(4)]
+        public virtual extern int Index { [MethodImpl(MethodImplOptions.InternalCall)] get; }
         extern ToolbarItemType IToolbarItem.Type { [MethodImpl(MethodImplOptions.InternalCall)] get; }
         [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IToolbarItem.Delete();
@@ -228,9 +252,15 @@ namespace GarnoTor {
     [Guid("00F7A812-E28F-4E0D-BA96-44CB8D3EBB67")]
     [ComImport]
     public class ToolbarSeparatorClass : ToolbarSeparator, IToolbarSeparator, IToolbarItem {
+        [DispId(1)]
+        public virtual extern ToolbarItemType Type { [MethodImpl(MethodImplOptions.InternalCall)] get; }
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(2)]
         public virtual extern void Delete();
+        [DispId(3)]
+        public virtual extern int ID { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(4)]
+        public virtual extern int Index { [MethodImpl(MethodImplOptions.InternalCall)] get; }
         extern ToolbarItemType IToolbarItem.Type { [MethodImpl(MethodImplOptions.InternalCall)] get; }
         [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IToolbarItem.Delete();

@@ -4,12 +4,31 @@ using System.Runtime.InteropServices;
 namespace GarnoTor
 {
 	/// <summary>
-	/// Redeclares Delete with "new" so it keeps DispId 2 on this interface's own vtable.
+	/// Redeclares the members of IMenuItem with "new", in its order, so each keeps its vtable slot
+	/// on this interface.
 	/// </summary>
 	[ComImport, TypeLibType((short)0x1040), Guid("734F977C-2C17-4AC7-BE9E-A02B6BD10529")]
 	public interface IMenuCommand : IMenuItem
 	{
+        [DispId(1)]
+        new MenuItemType Type
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            get;
+        }
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(2)]
         new void Delete();
+        [DispId(3)]
+        new int ID
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            get;
+        }
+        [DispId(4)]
+        new int Index
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            get;
+        }
 	}
 }

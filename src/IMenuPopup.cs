@@ -11,8 +11,26 @@ namespace GarnoTor
 	[ComImport, TypeLibType((short)0x1040), Guid("76A5CB83-CC09-4C17-89B2-6D6737A4CFAB")]
 	public interface IMenuPopup : IMenuItem, IEnumerable
 	{
+        [DispId(1)]
+        new MenuItemType Type
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            get;
+        }
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(2)]
         new void Delete();
+        [DispId(3)]
+        new int ID
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            get;
+        }
+        [DispId(4)]
+        new int Index
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            get;
+        }
         /// <summary>
         /// Returns IDispatch, so callers cast to IMenuCommand, IMenuPopup or IMenuSeparator after
         /// checking Type.

@@ -4,12 +4,31 @@ using System.Runtime.InteropServices;
 namespace GarnoTor
 {
 	/// <summary>
-	/// Redeclares Delete at DispId 2 for this interface.
+	/// Redeclares the members of IMenuItem with "new", in its order, so each keeps its vtable slot
+	/// on this interface.
 	/// </summary>
 	[ComImport, TypeLibType((short)0x1040), Guid("EC38747D-69A1-4936-BF7C-CB89886E0BC1")]
 	public interface IMenuSeparator : IMenuItem
 	{
+        [DispId(1)]
+        new MenuItemType Type
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            get;
+        }
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(2)]
         new void Delete();
+        [DispId(3)]
+        new int ID
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            get;
+        }
+        [DispId(4)]
+        new int Index
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            get;
+        }
 	}
 }

@@ -4,12 +4,31 @@ using System.Runtime.InteropServices;
 namespace GarnoTor
 {
 	/// <summary>
-	/// Redeclares Delete at DispId 2 for separators.
+	/// Redeclares the members of IToolbarItem with "new", in its order, so each keeps its vtable slot
+	/// on this interface.
 	/// </summary>
 	[ComImport, Guid("D11FB905-BE84-4E4E-8F3D-299605EB5AE7"), TypeLibType((short)0x1040)]
 	public interface IToolbarSeparator : IToolbarItem
 	{
+        [DispId(1)]
+        new ToolbarItemType Type
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            get;
+        }
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(2)]
         new void Delete();
+        [DispId(3)]
+        new int ID
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            get;
+        }
+        [DispId(4)]
+        new int Index
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            get;
+        }
 	}
 }

@@ -30,6 +30,50 @@ namespace GarnoTor
     [TypeLibType(TypeLibTypeFlags.FAppObject | TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FPreDeclId)]
     public class ApplicationClass : IApplication5, Application, _IApplicationEvents_Event, IApplication4, IApplication3, IApplication2, IApplication {
         
+        [DispId(1)]
+        public virtual extern object Application {
+            [return: MarshalAs(UnmanagedType.IDispatch)]
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+        }
+
+        [DispId(2)]
+        public virtual extern object Parent {
+            [return: MarshalAs(UnmanagedType.IDispatch)]
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+        }
+
+        [DispId(3)]
+        public virtual extern string FullName {
+            [return: MarshalAs(UnmanagedType.BStr)]
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+        }
+
+        [DispId(4)]
+        public virtual extern string Name {
+            [return: MarshalAs(UnmanagedType.BStr)]
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+        }
+
+        [DispId(5)]
+        public virtual extern string Path {
+            [return: MarshalAs(UnmanagedType.BStr)]
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+        }
+
+        [DispId(6)]
+        public virtual extern bool Visible {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [param: In]
+            set;
+        }
+
         /// <summary>
         /// Every extern member here has no managed body. InternalCall with MethodCodeType.Runtime
         /// lets the runtime route the call to the COM object through the declaring interface's
@@ -50,6 +94,13 @@ namespace GarnoTor
         [DispId(8)]
         public virtual extern object GetComponent([In, MarshalAs(UnmanagedType.BStr)] string ComponentName);
 
+        [DispId(9)]
+        public virtual extern FrameworkPreferences FrameworkPreferences {
+            [return: MarshalAs(UnmanagedType.Interface)]
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+        }
+
         /// <summary>
         /// All four values are out parameters. The DefaultParameterValue and DateTimeConstant
         /// attributes only supply metadata defaults for optional parameters. C# still requires out
@@ -58,6 +109,67 @@ namespace GarnoTor
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [DispId(10)]
         public virtual extern void GetVersion([Optional, DefaultParameterValue((short)0), Out] out short Major, [Optional, DefaultParameterValue((short)0), Out] out short Minor, [Optional, DefaultParameterValue((short)0), Out] out short Letter, [Optional, DateTimeConstant(599264352000000000), Out] out System.DateTime Date);
+
+        [DispId(11)]
+        public virtual extern WindowSize WindowState {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [param: In]
+            set;
+        }
+
+        [DispId(12)]
+        public virtual extern APIUnits UserInterfaceAPIUnits {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [param: In]
+            set;
+        }
+
+        [DispId(13)]
+        public virtual extern float Left {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [param: In]
+            set;
+        }
+
+        [DispId(14)]
+        public virtual extern float Top {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [param: In]
+            set;
+        }
+
+        [DispId(15)]
+        public virtual extern float Width {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [param: In]
+            set;
+        }
+
+        [DispId(16)]
+        public virtual extern float Height {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [param: In]
+            set;
+        }
+
+        [DispId(17)]
+        public virtual extern FileOperations FileOperations {
+            [return: MarshalAs(UnmanagedType.Interface)]
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+        }
 
         /// <summary>
         /// Returns the server's success flag. A false result and a thrown COMException are separate
@@ -90,6 +202,51 @@ namespace GarnoTor
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [DispId(21)]
         public virtual extern bool RunMacro([In, MarshalAs(UnmanagedType.BStr)] string MacroName, [In, Optional, MarshalAs(UnmanagedType.Struct)] object MacroFile);
+
+        [DispId(22)]
+        public virtual extern string StatusIdleMessage {
+            [return: MarshalAs(UnmanagedType.BStr)]
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [param: In, MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        [DispId(23)]
+        public virtual extern string StatusTempMessage {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [param: In, MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        [DispId(24)]
+        public virtual extern bool Ready {
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+        }
+
+        [DispId(25)]
+        public virtual extern object ActiveModel {
+            [return: MarshalAs(UnmanagedType.IUnknown)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+        }
+
+        [DispId(26)]
+        public virtual extern int hWnd {
+            [return: ComAliasName("stdole.OLE_HANDLE")]
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+        }
+
+        [DispId(27)]
+        public virtual extern bool IsEvaluation {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+        }
 
         /// <summary>
         /// FileName defaults to an empty string, which is sent as an empty BSTR. How an empty name
@@ -146,6 +303,13 @@ namespace GarnoTor
         [DispId(34)]
         public virtual extern bool Close([In, Optional, MarshalAs(UnmanagedType.Struct)] object Save);
 
+        [DispId(35)]
+        public virtual extern ArchiveLibrarian ArchiveLibrarian {
+            [return: MarshalAs(UnmanagedType.Interface)]
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+        }
+
         /// <summary>
         /// Hidden from type-library browsers by FHidden, but still callable. The result is a
         /// VARIANT whose runtime type depends on the requested parameter, so callers must check the
@@ -156,6 +320,20 @@ namespace GarnoTor
         [DispId(36)]
         [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         public virtual extern object QuerySoftwareConfiguration([In, MarshalAs(UnmanagedType.BStr)] string ConfigurationParameterName);
+
+        [DispId(37)]
+        public virtual extern AddInManager AddInManager {
+            [return: MarshalAs(UnmanagedType.Interface)]
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+        }
+
+        [DispId(38)]
+        public virtual extern string ActiveModelFileName {
+            [return: MarshalAs(UnmanagedType.BStr)]
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+        }
 
         /// <summary>
         /// Returns a flag without changing state. Calling it before SwitchActiveComponent with the
@@ -173,6 +351,13 @@ namespace GarnoTor
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [DispId(40)]
         public virtual extern void SwitchActiveComponent([In, MarshalAs(UnmanagedType.BStr)] string Component);
+
+        [DispId(41)]
+        public virtual extern string ActiveComponentName {
+            [return: MarshalAs(UnmanagedType.BStr)]
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+        }
 
         /// <summary>
         /// Returns another application object as IDispatch. It is a separate COM object, and its

@@ -14,12 +14,33 @@ namespace GarnoTor
 	[ComImport, Guid("CCDDE8AB-B01D-4FB7-9AFA-5A6399C1C208"), ClassInterface((short)0), ComSourceInterfaces("GarnoTor._IMenuCommandEvents\0\0")]
 	public class MenuCommandClass : IMenuCommand, MenuCommand, _IMenuCommandEvents_Event, IMenuItem
 	{ 
+        [DispId(1)]
+        public virtual extern MenuItemType Type
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            get;
+        }
+
         /// <summary>
         /// The public Delete is the DispId 2 entry; IMenuItem.Delete is implemented separately
         /// below.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(2)]
         public virtual extern void Delete();
+
+        [DispId(3)]
+        public virtual extern int ID
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            get;
+        }
+
+        [DispId(4)]
+        public virtual extern int Index
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            get;
+        }
 
         public virtual extern event _IMenuCommandEvents_OnCommandEventHandler OnCommand;
 

@@ -94,6 +94,31 @@ namespace GarnoTor
 	public delegate void _IApplicationEvents_ExportedModelEventHandler(string value1, string value2);
 
 	/// <summary>
+	/// This delegate is hidden from COM and serves only as the managed handler type for the event.
+	/// </summary>
+	[global::System.Runtime.InteropServices.ComVisible(false)]
+	public delegate void _IApplicationEvents_ClosedModelEventHandler();
+
+	/// <summary>
+	/// As with QueryExit, the handler must set Cancel on every path.
+	/// </summary>
+	[global::System.Runtime.InteropServices.ComVisible(false)]
+	public delegate void _IApplicationEvents_ClosingModelEventHandler(out bool Cancel);
+
+	[global::System.Runtime.InteropServices.ComVisible(false)]
+	public delegate void _IApplicationEvents_CreatedNewModelEventHandler();
+
+	[global::System.Runtime.InteropServices.ComVisible(false)]
+	public delegate void _IApplicationEvents_CreatingNewModelEventHandler(out bool Cancel);
+
+	/// <summary>
+	/// Cancel is an out parameter, so every handler must assign it before returning, or the handler
+	/// will not compile.
+	/// </summary>
+	[global::System.Runtime.InteropServices.ComVisible(false)]
+	public delegate void _IApplicationEvents_QueryExitEventHandler(out bool Cancel);
+
+	/// <summary>
 	/// The events a caller adds handlers to; the runtime hands each add and remove to the provider
 	/// named here.
 	/// </summary>

@@ -6,6 +6,72 @@ using System.Runtime.InteropServices;
 namespace GarnoTor {
 
 
+    /// <summary>
+    /// Event Sink Helper.
+    /// This helper class provides the sink implementation requested.
+    /// Implements: _IMenuCommandEvents
+    /// </summary>
+    [System.Runtime.InteropServices.TypeLibType((short) (System.Runtime.InteropServices.TypeLibTypeFlags.FHidden))]
+    [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
+    public sealed class _IMenuCommandEvents_SinkHelper : _IMenuCommandEvents
+    {
+        /// <summary>
+        /// Event delegate for OnCommand
+        /// </summary>
+        public _IMenuCommandEvents_OnCommandEventHandler m_OnCommandDelegate;
+    
+        /// <summary>
+        /// Event delegate for OnUpdateCommandUI
+        /// </summary>
+        public _IMenuCommandEvents_OnUpdateCommandUIEventHandler m_OnUpdateCommandUIDelegate;
+    
+        /// <summary>
+        /// Cookie for the event sink.
+        /// </summary>
+        public int m_dwCookie;
+    
+        /// <summary>
+        /// Delegate wrapper for the _IMenuCommandEvents.OnCommand event. 
+        /// Wraps the specific sink method to invoke the event delegate.
+        /// </summary>
+        public void OnCommand(MenuCommand acMenuCommand)
+        {
+            // A callback that arrives with no delegate assigned is ignored rather than throwing.
+            if (m_OnCommandDelegate != null)
+            {
+                // The handler runs on whatever thread the COM source uses for the callback. Any
+                // exception it throws goes back to the caller through COM interop.
+                m_OnCommandDelegate.Invoke(acMenuCommand);
+            }
+        }
+    
+        /// <summary>
+        /// Delegate wrapper for the _IMenuCommandEvents.OnUpdateCommandUI event. 
+        /// Wraps the specific sink method to invoke the event delegate.
+        /// </summary>
+        public void OnUpdateCommandUI(MenuCommand acMenuCommand)
+        {
+            // The null check makes this callback a no-op for a sink that only set
+            // m_OnCommandDelegate.
+            if (m_OnUpdateCommandUIDelegate != null)
+            {
+                m_OnUpdateCommandUIDelegate.Invoke(acMenuCommand);
+            }
+        }
+    
+        /// <summary>
+        /// Default constructor.
+        /// </summary>
+        internal _IMenuCommandEvents_SinkHelper()
+        {
+            // A cookie of 0 means the sink has not been advised yet. The owner has to store the
+            // real cookie after Advise.
+            m_dwCookie = 0;
+            m_OnCommandDelegate = null;
+            m_OnUpdateCommandUIDelegate = null;
+        }
+    }
+
     internal sealed partial class _IMenuCommandEvents_EventProvider :
         _IMenuCommandEvents_Event,
         System.IDisposable 
@@ -163,50 +229,5 @@ namespace GarnoTor {
             Finalize();
             System.GC.SuppressFinalize(this);
         }
-    }
-    
-    /// <summary>
-    /// These values cross to the host as integers, so each member must keep its number.
-    /// </summary>
-    public enum APIUnits
-    {
-        misavanAPIUnitTwips = 0,
-        misavanAPIUnitPoints = 1,
-        misavanAPIUnitInches = 2,
-        misavanAPIUnitMillimeters = 3,
-        misavanAPIUnitCentimeters = 4,
-        misavanAPIUnitPixels = 5
-    }
-    
-    [ComImport()]
-    [Guid("960C8D02-A737-43f4-90A2-5289ECABBDAF")]
-    [CoClass(typeof(AddInManagerClass))]
-    public interface AddInManager : IAddInManager
-    {
-    }
-    
-    [ComImport()]
-    [Guid("AF657F54-436A-458E-A949-9F55083FD830")]
-    [ClassInterface(ClassInterfaceType.None)]
-    public class AddInManagerClass : IAddInManager, AddInManager, System.Collections.IEnumerable
-    {
-        /// <summary>
-        /// DispId -4 is the standard enumerator dispatch id. The custom marshaler turns the host's
-        /// IEnumVARIANT into an IEnumerator so foreach works.
-        /// </summary>
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [DispId(-4)]
-        [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
-        public virtual extern System.Collections.IEnumerator GetEnumerator();
-        /// <summary>
-        /// The identifier is passed as a BSTR, and the add-in comes back as a COM interface.
-        /// </summary>
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [DispId(3)]
-        [return: MarshalAs(UnmanagedType.Interface)]
-        public virtual extern AddIn GetAddIn([In()] [MarshalAs(UnmanagedType.BStr)] string Identifier);
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [DispId(4)]
-        public virtual extern void Show();
     }
 }

@@ -1,0 +1,7 @@
+namespace GarnoTor {
+    public enum WindowSize {
+        misavanWindowMaximized = 0,
+        misavanWindowNormal = 1,
+        misavanWindowMinimized = 2,
+    }
+}

@@ -27,19 +27,17 @@ namespace GarnoTor
         /// </summary>
         private void Init()
         {
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint tmp = null;
-            // The connection point for the application event interface is identified by this fixed
-            // GUID. It must match the outgoing interface that the COM container publishes, or
-            // FindConnectionPoint fails and no sink can be advised.
-            System.Guid g = new System.Guid(new byte[] {224, 234, 238, 87, 45, 153, 211, 17, 138, 14, 0, 16, 90, 163, 208, 94});
+            // The connection point for the application event interface is identified by that
+            // interface's GUID. It must match the outgoing interface that the COM container
+            // publishes, or FindConnectionPoint fails and no sink can be advised.
+            System.Guid g = typeof(_IApplicationEvents).GUID;
             // When the container does not support the requested interface, the HRESULT it returns
             // surfaces here as an exception. Init then leaves m_ConnectionPoint null, so the next
             // add tries the lookup again.
-            m_ConnectionPointContainer.FindConnectionPoint(ref g, out tmp);
+            m_ConnectionPointContainer.FindConnectionPoint(ref g, out m_ConnectionPoint);
             // The sink list is created only after the connection point is found. That keeps the
             // rule that both fields are null together or set together, which the add and remove
             // methods depend on.
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) tmp;
         
             // Create ArrayList to store sink helpers (EventClass's that implement sink interface).
             m_aEventSinkHelpers = new System.Collections.ArrayList();

@@ -205,12 +205,10 @@ namespace GarnoTor {
         }
         private void Init()
         {
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
             // This is the interface identifier of the source event interface asked of the
             // container.
-            System.Guid g = new System.Guid(new byte[] { 0x2D, 0x1F, 0xB3, 0x6B, 0xDF, 0x19, 0xBB, 0x43, 0x91, 0x01, 0xD2, 0xE9, 0x35, 0x61, 0x91, 0x14 });
+            System.Guid g = typeof(_IMenuCommandEvents).GUID;
             m_ConnectionPointContainer.FindConnectionPoint(ref g, out m_ConnectionPoint);
-            this.m_ConnectionPoint = m_ConnectionPoint;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         /// <summary>

@@ -44,29 +44,10 @@ namespace GarnoTor {
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
         
         private void Init() {
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint tmpConnectionPoint = null;
-            System.Guid tmpIID = new System.Guid(new byte[] {
-                        180,
-                        179,
-                        50,
-                        214,
-                        189,
-                        124,
-                        74,
-                        76,
-                        133,
-                        180,
-                        203,
-                        144,
-                        234,
-                        108,
-                        27,
-                        28});
-            // The connection point is looked up by the event interface IID built from the byte
-            // array above. The same container must be used for all later Advise and Unadvise
-            // calls.
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref tmpIID, out tmpConnectionPoint);
-            this.m_ConnectionPoint = tmpConnectionPoint;
+            System.Guid iid = typeof(_IMenuPopupEvents).GUID;
+            // The connection point is looked up by the event interface's IID. The same container
+            // must be used for all later Advise and Unadvise calls.
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref iid, out this.m_ConnectionPoint);
             // A fresh list replaces any earlier one. Init only runs when the connection point is
             // null, and that happens only before the first add or after the last remove, when the
             // list is null as well.
@@ -83,18 +64,18 @@ namespace GarnoTor {
                 if ((this.m_ConnectionPoint == null)) {
                     this.Init();
                 }
-                _IMenuPopupEvents_SinkHelper tmpSinkHelper = new _IMenuPopupEvents_SinkHelper();
-                int tmpCookie = 0;
+                _IMenuPopupEvents_SinkHelper sinkHelper = new _IMenuPopupEvents_SinkHelper();
+                int cookie = 0;
                 // Each handler gets its own sink object and its own Advise cookie, rather than
                 // sharing one sink for all handlers. Removing one handler therefore unadvises only
                 // its own connection.
-                this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
+                this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 // The cookie is stored on the sink so that remove can pass the matching value to
                 // Unadvise. The delegate is set after Advise returns, and until then the sink's
                 // Invoke method skips a null delegate.
-                tmpSinkHelper.m_dwCookie = tmpCookie;
-                tmpSinkHelper.m_OnInitPopupDelegate = handler;
-                this.m_aEventSinkHelpers.Add(tmpSinkHelper);
+                sinkHelper.m_dwCookie = cookie;
+                sinkHelper.m_OnInitPopupDelegate = handler;
+                this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally {
                 System.Threading.Monitor.Exit(this);
@@ -107,27 +88,27 @@ namespace GarnoTor {
                 // The list is null before the first add and after the last remove. In either
                 // state, removing a handler does nothing.
                 if ((this.m_aEventSinkHelpers != null)) {
-                    int tmpCount = this.m_aEventSinkHelpers.Count;
-                    int tmpCount2;
-                    for (tmpCount2 = 0; (tmpCount2 < tmpCount); tmpCount2 = (tmpCount2 + 1)) {
-                        _IMenuPopupEvents_SinkHelper tmpSink = ((_IMenuPopupEvents_SinkHelper)(this.m_aEventSinkHelpers[tmpCount2]));
+                    int count = this.m_aEventSinkHelpers.Count;
+                    int index;
+                    for (index = 0; (index < count); index = (index + 1)) {
+                        _IMenuPopupEvents_SinkHelper sink = ((_IMenuPopupEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         // Only the first sink whose delegate equals the handler is removed. If the
                         // same handler was added twice, it has two sinks and needs two removes to
                         // stop both calls.
-                        if (((tmpSink.m_OnInitPopupDelegate != null) 
-                                    && (tmpSink.m_OnInitPopupDelegate.Equals(handler) == true))) {
+                        if (((sink.m_OnInitPopupDelegate != null) 
+                                    && (sink.m_OnInitPopupDelegate.Equals(handler)))) {
                             // The entry is removed from the list before Unadvise. The list
                             // therefore no longer holds this sink even if Unadvise throws. The
-                            // break below is needed because the loop bound tmpCount was read
+                            // break below is needed because the loop bound count was read
                             // before the removal and would otherwise index past the shortened
                             // list.
-                            this.m_aEventSinkHelpers.RemoveAt(tmpCount2);
-                            this.m_ConnectionPoint.Unadvise(tmpSink.m_dwCookie);
-                            // tmpCount is the count read before RemoveAt, so a value of 1 means
+                            this.m_aEventSinkHelpers.RemoveAt(index);
+                            this.m_ConnectionPoint.Unadvise(sink.m_dwCookie);
+                            // count was read before RemoveAt, so a value of 1 means
                             // the list is now empty. The connection point is then released and
                             // both fields are set to null, so the next add calls Init again and
                             // looks the connection point up afresh.
-                            if ((tmpCount == 1)) {
+                            if ((count == 1)) {
                                 System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
                                 this.m_ConnectionPoint = null;
                                 this.m_aEventSinkHelpers = null;

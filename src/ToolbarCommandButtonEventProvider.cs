@@ -45,26 +45,8 @@ namespace GarnoTor {
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
         
         private void Init() {
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint tmpConnectionPoint = null;
-            System.Guid tmpIID = new System.Guid(new byte[] {
-                        203,
-                        39,
-                        158,
-                        253,
-                        147,
-                        68,
-                        149,
-                        66,
-                        129,
-                        215,
-                        82,
-                        232,
-                        173,
-                        187,
-                        70,
-                        16});
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref tmpIID, out tmpConnectionPoint);
-            this.m_ConnectionPoint = tmpConnectionPoint;
+            System.Guid iid = typeof(_IToolbarCommandButtonEvents).GUID;
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref iid, out this.m_ConnectionPoint);
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         
@@ -77,12 +59,12 @@ namespace GarnoTor {
                 // On this provider both events share one connection point and one list. A sink
                 // made for OnCommand has only m_OnCommandDelegate set, so each event's handlers
                 // get their own Advise connections.
-                _IToolbarCommandButtonEvents_SinkHelper tmpSinkHelper = new _IToolbarCommandButtonEvents_SinkHelper();
-                int tmpCookie = 0;
-                this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
-                tmpSinkHelper.m_dwCookie = tmpCookie;
-                tmpSinkHelper.m_OnCommandDelegate = handler;
-                this.m_aEventSinkHelpers.Add(tmpSinkHelper);
+                _IToolbarCommandButtonEvents_SinkHelper sinkHelper = new _IToolbarCommandButtonEvents_SinkHelper();
+                int cookie = 0;
+                this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                sinkHelper.m_dwCookie = cookie;
+                sinkHelper.m_OnCommandDelegate = handler;
+                this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally {
                 System.Threading.Monitor.Exit(this);
@@ -93,20 +75,20 @@ namespace GarnoTor {
             System.Threading.Monitor.Enter(this);
             try {
                 if ((this.m_aEventSinkHelpers != null)) {
-                    int tmpCount = this.m_aEventSinkHelpers.Count;
-                    int tmpCount2;
-                    for (tmpCount2 = 0; (tmpCount2 < tmpCount); tmpCount2 = (tmpCount2 + 1)) {
-                        _IToolbarCommandButtonEvents_SinkHelper tmpSink = ((_IToolbarCommandButtonEvents_SinkHelper)(this.m_aEventSinkHelpers[tmpCount2]));
+                    int count = this.m_aEventSinkHelpers.Count;
+                    int index;
+                    for (index = 0; (index < count); index = (index + 1)) {
+                        _IToolbarCommandButtonEvents_SinkHelper sink = ((_IToolbarCommandButtonEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         // This matches only on the OnCommand delegate. Sinks added for
                         // OnUpdateCommandUI have a null delegate here and are skipped.
-                        if (((tmpSink.m_OnCommandDelegate != null) 
-                                    && (tmpSink.m_OnCommandDelegate.Equals(handler) == true))) {
-                            this.m_aEventSinkHelpers.RemoveAt(tmpCount2);
-                            this.m_ConnectionPoint.Unadvise(tmpSink.m_dwCookie);
+                        if (((sink.m_OnCommandDelegate != null) 
+                                    && (sink.m_OnCommandDelegate.Equals(handler)))) {
+                            this.m_aEventSinkHelpers.RemoveAt(index);
+                            this.m_ConnectionPoint.Unadvise(sink.m_dwCookie);
                             // This tears down the shared connection point only when the list held
                             // just this sink before removal, which covers handlers of either
                             // event.
-                            if ((tmpCount == 1)) {
+                            if ((count == 1)) {
                                 System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
                                 this.m_ConnectionPoint = null;
                                 this.m_aEventSinkHelpers = null;
@@ -127,12 +109,12 @@ namespace GarnoTor {
                 if ((this.m_ConnectionPoint == null)) {
                     this.Init();
                 }
-                _IToolbarCommandButtonEvents_SinkHelper tmpSinkHelper = new _IToolbarCommandButtonEvents_SinkHelper();
-                int tmpCookie = 0;
-                this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
-                tmpSinkHelper.m_dwCookie = tmpCookie;
-                tmpSinkHelper.m_OnUpdateCommandUIDelegate = handler;
-                this.m_aEventSinkHelpers.Add(tmpSinkHelper);
+                _IToolbarCommandButtonEvents_SinkHelper sinkHelper = new _IToolbarCommandButtonEvents_SinkHelper();
+                int cookie = 0;
+                this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                sinkHelper.m_dwCookie = cookie;
+                sinkHelper.m_OnUpdateCommandUIDelegate = handler;
+                this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally {
                 System.Threading.Monitor.Exit(this);
@@ -143,17 +125,17 @@ namespace GarnoTor {
             System.Threading.Monitor.Enter(this);
             try {
                 if ((this.m_aEventSinkHelpers != null)) {
-                    int tmpCount = this.m_aEventSinkHelpers.Count;
-                    int tmpCount2;
-                    for (tmpCount2 = 0; (tmpCount2 < tmpCount); tmpCount2 = (tmpCount2 + 1)) {
-                        _IToolbarCommandButtonEvents_SinkHelper tmpSink = ((_IToolbarCommandButtonEvents_SinkHelper)(this.m_aEventSinkHelpers[tmpCount2]));
+                    int count = this.m_aEventSinkHelpers.Count;
+                    int index;
+                    for (index = 0; (index < count); index = (index + 1)) {
+                        _IToolbarCommandButtonEvents_SinkHelper sink = ((_IToolbarCommandButtonEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         // This matches only on the UI-update delegate. Sinks added for OnCommand
                         // are left alone.
-                        if (((tmpSink.m_OnUpdateCommandUIDelegate != null) 
-                                    && (tmpSink.m_OnUpdateCommandUIDelegate.Equals(handler) == true))) {
-                            this.m_aEventSinkHelpers.RemoveAt(tmpCount2);
-                            this.m_ConnectionPoint.Unadvise(tmpSink.m_dwCookie);
-                            if ((tmpCount == 1)) {
+                        if (((sink.m_OnUpdateCommandUIDelegate != null) 
+                                    && (sink.m_OnUpdateCommandUIDelegate.Equals(handler)))) {
+                            this.m_aEventSinkHelpers.RemoveAt(index);
+                            this.m_ConnectionPoint.Unadvise(sink.m_dwCookie);
+                            if ((count == 1)) {
                                 System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
                                 this.m_ConnectionPoint = null;
                                 this.m_aEventSinkHelpers = null;

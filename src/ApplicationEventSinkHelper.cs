@@ -50,13 +50,13 @@ namespace GarnoTor {
             }
         }
         
-        public void CreatingNewModel(ref bool flag) {
+        public void CreatingNewModel(ref bool Cancel) {
             // A ref argument from COM is passed to the delegate as out, so the handler never sees
             // the value the caller sent in and must assign one before returning. Whatever it
             // assigns goes back to the application, which is how a handler can stop the model from
             // being created.
             if ((this.m_CreatingNewModelDelegate != null)) {
-                this.m_CreatingNewModelDelegate(out flag);
+                this.m_CreatingNewModelDelegate(out Cancel);
             }
         }
         
@@ -66,12 +66,12 @@ namespace GarnoTor {
             }
         }
         
-        public void OpeningModel(string value1, string value2, ref bool flag) {
+        public void OpeningModel(string value1, string value2, ref bool Cancel) {
             if ((this.m_OpeningModelDelegate != null)) {
-                // As with CreatingNewModel, the ref flag becomes out. The handler must set it, and
-                // the value it sets is what the application reads back for this open. The two
+                // As with CreatingNewModel, the ref Cancel becomes out. The handler must set it,
+                // and the value it sets is what the application reads back for this open. The two
                 // strings are passed through unchanged.
-                this.m_OpeningModelDelegate(value1, value2, out flag);
+                this.m_OpeningModelDelegate(value1, value2, out Cancel);
             }
         }
         
@@ -81,19 +81,19 @@ namespace GarnoTor {
             }
         }
         
-        public void QueryExit(ref bool flag) {
+        public void QueryExit(ref bool Cancel) {
             if ((this.m_QueryExitDelegate != null)) {
-                // The flag is returned to the application through out. Each sink helper has its
+                // Cancel is returned to the application through out. Each sink helper has its
                 // own QueryExit delegate, so every registered handler is called through its own
-                // connection and sets the flag on its own call.
-                this.m_QueryExitDelegate(out flag);
+                // connection and sets Cancel on its own call.
+                this.m_QueryExitDelegate(out Cancel);
             }
         }
         
-        public void MergingModel(string value1, string value2, ref bool flag) {
-            // The merge can be vetoed through the out flag. The handler must assign it.
+        public void MergingModel(string value1, string value2, ref bool Cancel) {
+            // The merge can be vetoed through Cancel. The handler must assign it.
             if ((this.m_MergingModelDelegate != null)) {
-                this.m_MergingModelDelegate(value1, value2, out flag);
+                this.m_MergingModelDelegate(value1, value2, out Cancel);
             }
         }
         
@@ -103,10 +103,10 @@ namespace GarnoTor {
             }
         }
         
-        public void SavingModel(string value1, string value2, ref bool flag) {
-            // The save can be vetoed through the out flag, which the handler must assign.
+        public void SavingModel(string value1, string value2, ref bool Cancel) {
+            // The save can be vetoed through Cancel, which the handler must assign.
             if ((this.m_SavingModelDelegate != null)) {
-                this.m_SavingModelDelegate(value1, value2, out flag);
+                this.m_SavingModelDelegate(value1, value2, out Cancel);
             }
         }
         
@@ -116,11 +116,11 @@ namespace GarnoTor {
             }
         }
         
-        public void ClosingModel(ref bool flag) {
+        public void ClosingModel(ref bool Cancel) {
             if ((this.m_ClosingModelDelegate != null)) {
-                // The handler must set the out flag, and the application reads it back as the
+                // The handler must set Cancel, and the application reads it back as the
                 // answer for the close.
-                this.m_ClosingModelDelegate(out flag);
+                this.m_ClosingModelDelegate(out Cancel);
             }
         }
         
@@ -142,10 +142,10 @@ namespace GarnoTor {
             }
         }
         
-        public void ExportingModel(string value1, string value2, ref bool flag) {
-            // The export can be vetoed through the out flag. The handler must assign it.
+        public void ExportingModel(string value1, string value2, ref bool Cancel) {
+            // The export can be vetoed through Cancel. The handler must assign it.
             if ((this.m_ExportingModelDelegate != null)) {
-                this.m_ExportingModelDelegate(value1, value2, out flag);
+                this.m_ExportingModelDelegate(value1, value2, out Cancel);
             }
         }
         

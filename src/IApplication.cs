@@ -4,10 +4,9 @@ namespace GarnoTor {
     
     
     /// <summary>
-    /// Flag value 4176 combines the TypeLibTypeFlags FDispatchable (4096), FDual (64) and FHidden
-    /// (16), so the interface is dual and can be reached by vtable slot or by IDispatch.
+    /// FDual makes the interface dual, so it can be reached by vtable slot or by IDispatch.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4176)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("551B4F85-A758-11D3-8A14-00105AA3D05E")]
     public interface IApplication {
@@ -245,12 +244,11 @@ namespace GarnoTor {
         }
         
         /// <summary>
-        /// TypeLibFunc value 64 is FHidden, which hides Ready from object browsers while leaving it
-        /// callable.
+        /// FHidden hides Ready from object browsers while leaving it callable.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(24)]
         bool Ready {
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(TypeLibFuncFlags.FHidden)]
             [System.Runtime.InteropServices.DispIdAttribute(24)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
@@ -264,7 +262,7 @@ namespace GarnoTor {
         object ActiveModel {
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.IUnknown)]
             [System.Runtime.InteropServices.DispIdAttribute(25)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(TypeLibFuncFlags.FHidden)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
         }
@@ -335,9 +333,9 @@ namespace GarnoTor {
     }
     
     /// <summary>
-    /// The same flag value 4176 as IApplication: dispatchable, dual and hidden.
+    /// The same flags as IApplication: dispatchable, dual and hidden.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4176)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("2774A460-48A6-11D5-9551-00010284879A")]
     public interface IApplication2 : GarnoTor.IApplication {
@@ -533,7 +531,7 @@ namespace GarnoTor {
         
         [System.Runtime.InteropServices.DispIdAttribute(24)]
         new bool Ready {
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(TypeLibFuncFlags.FHidden)]
             [System.Runtime.InteropServices.DispIdAttribute(24)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
@@ -543,7 +541,7 @@ namespace GarnoTor {
         new object ActiveModel {
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.IUnknown)]
             [System.Runtime.InteropServices.DispIdAttribute(25)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(TypeLibFuncFlags.FHidden)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
         }

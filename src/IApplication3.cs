@@ -9,7 +9,7 @@ namespace GarnoTor {
     /// which call is made.
     /// </summary>
     [ComImport]
-    [TypeLibType((short)4176)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("047ABB4A-C77E-4588-84DB-F17354466A5E")]
     public interface IApplication3 : IApplication2 {
         [DispId(1)]
@@ -222,12 +222,11 @@ namespace GarnoTor {
         }
 
         /// <summary>
-        /// TypeLibFunc 64 is FHidden. The member is still callable but is hidden from browsing
-        /// tools.
+        /// FHidden: the member is still callable but is hidden from browsing tools.
         /// </summary>
         [DispId(24)]
         bool Ready {
-            [TypeLibFunc((short)64)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             [DispId(24)]
             get;
@@ -239,7 +238,7 @@ namespace GarnoTor {
         /// </summary>
         [DispId(25)]
         object ActiveModel {
-            [TypeLibFunc((short)64)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             [DispId(25)]
             [return: MarshalAs(UnmanagedType.IUnknown)]
@@ -316,7 +315,7 @@ namespace GarnoTor {
             get;
         }
 
-        [TypeLibFunc((short)64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(36)]
         [return: MarshalAs(UnmanagedType.Struct)]

@@ -8,7 +8,7 @@ namespace GarnoTor {
     /// Interface IApplication4
     /// </summary>
     [Guid("9C0ED013-B9C6-4805-9C5F-FCE7B4ADF974")]
-    [TypeLibType(((short)(4176)))]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport()]
     public interface IApplication4 : IApplication3 {
         
@@ -306,7 +306,7 @@ namespace GarnoTor {
             // Hidden in the type library, like ActiveModel. The value is read fresh on every
             // access, so polling it costs one cross-process call each time.
             [MethodImpl(MethodImplOptions.InternalCall)]
-            [TypeLibFunc(((short)(64)))]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [DispId(24)]
             get;
         }
@@ -316,11 +316,11 @@ namespace GarnoTor {
         /// </summary>
         [DispId(25)]
         object ActiveModel {
-            // TypeLibFunc 64 marks this getter hidden in the type library, so browsers may not
+            // FHidden marks this getter hidden in the type library, so browsers may not
             // list it. The result is marshaled as IUnknown, not IDispatch, so the caller must cast
             // it to a concrete interface before calling members on it.
             [MethodImpl(MethodImplOptions.InternalCall)]
-            [TypeLibFunc(((short)(64)))]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [DispId(25)]
             [return: MarshalAs(UnmanagedType.IUnknown)]
             get;
@@ -419,7 +419,7 @@ namespace GarnoTor {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(36)]
         [return: MarshalAs(UnmanagedType.Struct)]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         object QuerySoftwareConfiguration([MarshalAs(UnmanagedType.BStr)] [In()] string ConfigurationParameterName);
         
         /// <summary>

@@ -8,7 +8,7 @@ namespace GarnoTor {
     /// Interface IApplication5
     /// </summary>
     [Guid("ADD35CEE-FEAC-44B8-8B6B-96140747C58C")]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport()]
     public interface IApplication5 : IApplication4 {
         
@@ -271,7 +271,7 @@ namespace GarnoTor {
         [DispId(24)]
         bool Ready {
             [MethodImpl(MethodImplOptions.InternalCall)]
-            [TypeLibFunc(((short)(64)))]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [DispId(24)]
             get;
         }
@@ -282,7 +282,7 @@ namespace GarnoTor {
         [DispId(25)]
         object ActiveModel {
             [MethodImpl(MethodImplOptions.InternalCall)]
-            [TypeLibFunc(((short)(64)))]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [DispId(25)]
             [return: MarshalAs(UnmanagedType.IUnknown)]
             get;
@@ -376,7 +376,7 @@ namespace GarnoTor {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(36)]
         [return: MarshalAs(UnmanagedType.Struct)]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         object QuerySoftwareConfiguration([MarshalAs(UnmanagedType.BStr)] [In()] string ConfigurationParameterName);
         
         /// <summary>

@@ -7,7 +7,7 @@ namespace GarnoTor
 	/// The dispatch IDs, not member order or names, are what the COM side binds to; changing a
 	/// DispId breaks calls through IDispatch.
 	/// </summary>
-	[ComImport, TypeLibType((short)0x1040), Guid("8C0A2C65-486B-11D5-9551-00010284879A")]
+	[ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("8C0A2C65-486B-11D5-9551-00010284879A")]
 	public interface IArchiveLibrarian
 	{
         /// <summary>

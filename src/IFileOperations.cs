@@ -7,7 +7,7 @@ namespace GarnoTor
 	/// Methods report success as bool rather than throwing for ordinary failures such as a
 	/// cancelled dialog.
 	/// </summary>
-	[ComImport, Guid("5EB95C07-D3FB-11D3-8A2F-00105AA3D05E"), TypeLibType((short)0x1040)]
+	[ComImport, Guid("5EB95C07-D3FB-11D3-8A2F-00105AA3D05E"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	public interface IFileOperations
 	{
         [DispId(3)]

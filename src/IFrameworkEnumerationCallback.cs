@@ -4,10 +4,10 @@ using System.Runtime.InteropServices;
 namespace GarnoTor
 {
     /// <summary>
-    /// InterfaceType 2 makes this a pure dispinterface, so the callback is invoked only by DispId
-    /// 1.
+    /// InterfaceIsIDispatch makes this a pure dispinterface, so the callback is invoked only by
+    /// DispId 1.
     /// </summary>
-    [ComImport, Guid("4041A748-D403-43CD-A299-D78AF95F2B62"), InterfaceType((short)2), TypeLibType((short)0x1000)]
+    [ComImport, Guid("4041A748-D403-43CD-A299-D78AF95F2B62"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface IFrameworkEnumerationCallback
     {
         /// <summary>

@@ -6,7 +6,7 @@ namespace GarnoTor
 	/// <summary>
 	/// Exposes only the preferences dialog.
 	/// </summary>
-	[ComImport, TypeLibType((short)0x1040), Guid("2BBC6DCD-CE77-11D3-8A2E-00105AA3D05E")]
+	[ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("2BBC6DCD-CE77-11D3-8A2E-00105AA3D05E")]
 	public interface IFrameworkPreferences
 	{
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(1)]

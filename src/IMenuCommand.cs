@@ -7,7 +7,7 @@ namespace GarnoTor
 	/// Redeclares the members of IMenuItem with "new", in its order, so each keeps its vtable slot
 	/// on this interface.
 	/// </summary>
-	[ComImport, TypeLibType((short)0x1040), Guid("734F977C-2C17-4AC7-BE9E-A02B6BD10529")]
+	[ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("734F977C-2C17-4AC7-BE9E-A02B6BD10529")]
 	public interface IMenuCommand : IMenuItem
 	{
         [DispId(1)]

@@ -6,7 +6,7 @@ namespace GarnoTor
 	/// <summary>
 	/// Shared base for menu entries; Type tells which derived interface the object also supports.
 	/// </summary>
-	[ComImport, TypeLibType((short)0x1040), Guid("1F1F26DE-BAA2-4069-89A4-D308296F2516")]
+	[ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("1F1F26DE-BAA2-4069-89A4-D308296F2516")]
 	public interface IMenuItem
 	{
         [DispId(1)]

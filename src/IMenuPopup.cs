@@ -8,7 +8,7 @@ namespace GarnoTor
 	/// Enumeration goes through DispId -4 (DISPID_NEWENUM), bridged from IEnumVARIANT by the custom
 	/// marshaler.
 	/// </summary>
-	[ComImport, TypeLibType((short)0x1040), Guid("76A5CB83-CC09-4C17-89B2-6D6737A4CFAB")]
+	[ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("76A5CB83-CC09-4C17-89B2-6D6737A4CFAB")]
 	public interface IMenuPopup : IMenuItem, IEnumerable
 	{
         [DispId(1)]

@@ -7,7 +7,7 @@ namespace GarnoTor
 	/// Redeclares the members of IMenuItem with "new", in its order, so each keeps its vtable slot
 	/// on this interface.
 	/// </summary>
-	[ComImport, TypeLibType((short)0x1040), Guid("EC38747D-69A1-4936-BF7C-CB89886E0BC1")]
+	[ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("EC38747D-69A1-4936-BF7C-CB89886E0BC1")]
 	public interface IMenuSeparator : IMenuItem
 	{
         [DispId(1)]

@@ -7,7 +7,7 @@ namespace GarnoTor
 	/// CreatePopup returns the coclass interface, so its result can be passed where MenuPopup is
 	/// expected.
 	/// </summary>
-	[ComImport, Guid("766074FE-95B0-489F-8524-02357CB4975D"), TypeLibType((short)0x1040)]
+	[ComImport, Guid("766074FE-95B0-489F-8524-02357CB4975D"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	public interface IMenuSystem
 	{
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(1)]

@@ -7,7 +7,7 @@ namespace GarnoTor
 	/// <summary>
 	/// Items come back as IDispatch; cast by checking IToolbarItem.Type.
 	/// </summary>
-	[ComImport, Guid("7C67E336-3DE1-488C-923C-6C4F9C921D84"), TypeLibType((short)0x1040)]
+	[ComImport, Guid("7C67E336-3DE1-488C-923C-6C4F9C921D84"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	public interface IToolbar : IEnumerable
 	{
         /// <summary>

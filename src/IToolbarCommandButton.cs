@@ -7,7 +7,7 @@ namespace GarnoTor
 	/// Redeclares the members of IToolbarItem with "new", in its order, so each keeps its vtable slot
 	/// on this interface.
 	/// </summary>
-	[ComImport, Guid("A22E8D92-ABA6-41BF-9658-5B7A32654F72"), TypeLibType((short)0x1040)]
+	[ComImport, Guid("A22E8D92-ABA6-41BF-9658-5B7A32654F72"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	public interface IToolbarCommandButton : IToolbarItem
 	{
         [DispId(1)]

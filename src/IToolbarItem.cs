@@ -6,7 +6,7 @@ namespace GarnoTor
     /// <summary>
     /// Base for toolbar entries, mirroring IMenuItem with the same DispIds 1 to 4.
     /// </summary>
-    [ComImport, TypeLibType((short)0x1040), Guid("AA70564B-3C14-4CCB-A65B-71EC744D1340")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("AA70564B-3C14-4CCB-A65B-71EC744D1340")]
     public interface IToolbarItem
     {
 

@@ -6,7 +6,7 @@ namespace GarnoTor
 	/// <summary>
 	/// Button tied to a MenuCommand, as passed through IToolbarSetup.Add's LinkedCommand.
 	/// </summary>
-	[ComImport, TypeLibType((short)0x1040), Guid("499C620E-F33E-4E77-AD5B-3E1EADE88D90")]
+	[ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("499C620E-F33E-4E77-AD5B-3E1EADE88D90")]
 	public interface IToolbarMenuLinkedCommandButton : IToolbarItem
 	{
         [DispId(1)]

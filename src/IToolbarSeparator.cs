@@ -7,7 +7,7 @@ namespace GarnoTor
 	/// Redeclares the members of IToolbarItem with "new", in its order, so each keeps its vtable slot
 	/// on this interface.
 	/// </summary>
-	[ComImport, Guid("D11FB905-BE84-4E4E-8F3D-299605EB5AE7"), TypeLibType((short)0x1040)]
+	[ComImport, Guid("D11FB905-BE84-4E4E-8F3D-299605EB5AE7"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	public interface IToolbarSeparator : IToolbarItem
 	{
         [DispId(1)]

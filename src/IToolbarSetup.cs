@@ -4,7 +4,7 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 namespace GarnoTor
 {
-	[ComImport, Guid("DC0FA162-C60F-4AF4-803C-CAFC0C50FE74"), TypeLibType((short)0x1040)]
+	[ComImport, Guid("DC0FA162-C60F-4AF4-803C-CAFC0C50FE74"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IToolbarSetup : IEnumerable
 	{
         /// <summary>
@@ -27,11 +27,11 @@ namespace GarnoTor
 		[return: MarshalAs(UnmanagedType.IDispatch)]
         object get_ItemByID([In] int ID);
         /// <summary>
-        /// Omitted arguments default to the top dock and permissions 0xf000; ToolbarToFollow
+        /// Omitted arguments default to the top dock and permissions tdpAny; ToolbarToFollow
         /// defaults to a null IDispatch.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(8)]
 		[return: MarshalAs(UnmanagedType.Interface)]
-        Toolbar InstallToolbar([In, Optional, DefaultParameterValue(ToolbarDockingLocation.tdlTop)] ToolbarDockingLocation DockingLocation, [In, Optional, DefaultParameterValue((int)0xf000)] int DockingPermissions, [In, Optional, IDispatchConstant, MarshalAs(UnmanagedType.IDispatch)] object ToolbarToFollow);
+        Toolbar InstallToolbar([In, Optional, DefaultParameterValue(ToolbarDockingLocation.tdlTop)] ToolbarDockingLocation DockingLocation, [In, Optional, DefaultParameterValue((int)ToolbarDockingPermission.tdpAny)] int DockingPermissions, [In, Optional, IDispatchConstant, MarshalAs(UnmanagedType.IDispatch)] object ToolbarToFollow);
 	}
 }

@@ -3,7 +3,7 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 namespace GarnoTor
 {
-	[ComImport, TypeLibType((short)0x1040), Guid("776D1561-E92C-40AA-85E6-389A9DFA64AA")]
+	[ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("776D1561-E92C-40AA-85E6-389A9DFA64AA")]
 	public interface IToolbarSystem
 	{
         /// <summary>

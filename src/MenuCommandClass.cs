@@ -11,7 +11,7 @@ namespace GarnoTor
 	/// ComSourceInterfaces lists the event interface as a double-null-terminated string, which the
 	/// runtime requires.
 	/// </summary>
-	[ComImport, Guid("CCDDE8AB-B01D-4FB7-9AFA-5A6399C1C208"), ClassInterface((short)0), ComSourceInterfaces("GarnoTor._IMenuCommandEvents\0\0")]
+	[ComImport, Guid("CCDDE8AB-B01D-4FB7-9AFA-5A6399C1C208"), ClassInterface(ClassInterfaceType.None), ComSourceInterfaces("GarnoTor._IMenuCommandEvents\0\0")]
 	public class MenuCommandClass : IMenuCommand, MenuCommand, _IMenuCommandEvents_Event, IMenuItem
 	{ 
         [DispId(1)]

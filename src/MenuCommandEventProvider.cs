@@ -11,7 +11,7 @@ namespace GarnoTor {
     /// This helper class provides the sink implementation requested.
     /// Implements: _IMenuCommandEvents
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibType((short) (System.Runtime.InteropServices.TypeLibTypeFlags.FHidden))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public sealed class _IMenuCommandEvents_SinkHelper : _IMenuCommandEvents
     {

@@ -188,11 +188,11 @@ namespace GarnoTor {
         public virtual extern object get_ItemByID([In] int ID);
         /// <summary>
         /// DockingPermissions is typed as int rather than as the enum, so OR-ed flag combinations
-        /// can be passed. Its default 61440 equals tdpAny.
+        /// can be passed. Its default is tdpAny.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(8)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        public virtual extern Toolbar InstallToolbar([In, Optional, DefaultParameterValue(ToolbarDockingLocation.tdlTop)] ToolbarDockingLocation DockingLocation, [In, Optional, DefaultParameterValue(61440)] int DockingPermissions, [In, Optional, MarshalAs(UnmanagedType.IDispatch), IDispatchConstant] object ToolbarToFollow);
+        public virtual extern Toolbar InstallToolbar([In, Optional, DefaultParameterValue(ToolbarDockingLocation.tdlTop)] ToolbarDockingLocation DockingLocation, [In, Optional, DefaultParameterValue((int)ToolbarDockingPermission.tdpAny)] int DockingPermissions, [In, Optional, MarshalAs(UnmanagedType.IDispatch), IDispatchConstant] object ToolbarToFollow);
     }
 }
